@@ -1,0 +1,17 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace WinSheets {
+    public static class Program {
+        [STAThread]
+        public static void Main(string[] args) {
+            Application.EnableVisualStyles();
+            Application.Run(args.Length > 0 ? new FormMain(args[0]) : new FormMain());
+        }
+
+        internal static string GetVersion() {
+            return Assembly.GetExecutingAssembly().GetName().Version.ToString();
+        }
+    }
+}
