@@ -86,12 +86,12 @@ namespace DevExpress.XtraSpreadsheet.UI {
     public class ShowRibbonPageGroup : RibbonPageGroup { public ShowRibbonPageGroup() : base("Show") { } }
     public class ZoomRibbonPageGroup : RibbonPageGroup { public ZoomRibbonPageGroup() : base("Zoom") { } }
     public class WindowRibbonPageGroup : RibbonPageGroup { public WindowRibbonPageGroup() : base("Window") { } }
-    // Chart tools stay hidden while no chart is selected, and the stand-in selects none.
+    // The chart tools (the Layout and Format pages) stay hidden while no chart is selected, and the
+    // stand-in selects none.
     public class ChartsLayoutRibbonPage : RibbonPage { public ChartsLayoutRibbonPage() : base("Layout") { Visible = false; } }
     public class ChartsLayoutAxesRibbonPageGroup : RibbonPageGroup { public ChartsLayoutAxesRibbonPageGroup() : base("Axes") { } }
     public class ChartsLayoutLabelsRibbonPageGroup : RibbonPageGroup { public ChartsLayoutLabelsRibbonPageGroup() : base("Labels") { } }
     public class ChartsLayoutAnalysisRibbonPageGroup : RibbonPageGroup { public ChartsLayoutAnalysisRibbonPageGroup() : base("Analysis") { } }
-    // Chart tools stay hidden while no chart is selected, and the stand-in selects none.
     public class ChartsFormatRibbonPage : RibbonPage { public ChartsFormatRibbonPage() : base("Format") { Visible = false; } }
     public class ChartsFormatArrangeRibbonPageGroup : RibbonPageGroup { public ChartsFormatArrangeRibbonPageGroup() : base("Arrange") { } }
 }

@@ -53,6 +53,7 @@ namespace DevExpress.XtraSpreadsheet {
             else
                 cell.Value = text;
             Invalidate();
+            // The name box and the formula bar follow the active cell: tell them that its content changed.
             OnCurrentCellChanged(EventArgs.Empty);
         }
 
