@@ -39,7 +39,10 @@ namespace DevExpress.XtraSpreadsheet {
             workbook.SaveAs(path);
         }
 
-        internal IXLCell ActiveCell => CurrentCell == null ? null : sheet.Cell(CurrentCell.RowIndex + 1, CurrentCell.ColumnIndex + 1);
+        internal IXLCell ActiveCell => CurrentCell == null ? null : Cell(CurrentCell.RowIndex, CurrentCell.ColumnIndex);
+
+        // The sheet's cell under a grid cell: the grid counts from 0, the sheet from 1.
+        private IXLCell Cell(int rowIndex, int columnIndex) => sheet.Cell(rowIndex + 1, columnIndex + 1);
 
         // Text that starts with '=' is a formula, text that reads as a number a number, other text text.
         internal void SetContent(IXLCell cell, string text) {
@@ -72,11 +75,11 @@ namespace DevExpress.XtraSpreadsheet {
         }
 
         protected override void OnCellValueNeeded(DataGridViewCellValueEventArgs e) {
-            e.Value = sheet.Cell(e.RowIndex + 1, e.ColumnIndex + 1).GetFormattedString();
+            e.Value = Cell(e.RowIndex, e.ColumnIndex).GetFormattedString();
         }
 
         protected override void OnCellValuePushed(DataGridViewCellValueEventArgs e) {
-            SetContent(sheet.Cell(e.RowIndex + 1, e.ColumnIndex + 1), Convert.ToString(e.Value));
+            SetContent(Cell(e.RowIndex, e.ColumnIndex), Convert.ToString(e.Value));
         }
     }
 
