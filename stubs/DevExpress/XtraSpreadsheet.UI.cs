@@ -33,9 +33,9 @@ namespace DevExpress.XtraSpreadsheet.UI {
     public class FunctionsFinancialItem : BarItem { public FunctionsFinancialItem() : base("Financial") { } }
     public class FunctionsLogicalItem : BarItem { public FunctionsLogicalItem() : base("Logical") { } }
     public class FunctionsTextItem : BarItem { public FunctionsTextItem() : base("Text") { } }
-    public class FunctionsDateAndTimeItem : BarItem { public FunctionsDateAndTimeItem() : base("Date & Time") { } }
-    public class FunctionsLookupAndReferenceItem : BarItem { public FunctionsLookupAndReferenceItem() : base("Lookup & Reference") { } }
-    public class FunctionsMathAndTrigonometryItem : BarItem { public FunctionsMathAndTrigonometryItem() : base("Math & Trig") { } }
+    public class FunctionsDateAndTimeItem : BarItem { public FunctionsDateAndTimeItem() : base("Date && Time") { } }
+    public class FunctionsLookupAndReferenceItem : BarItem { public FunctionsLookupAndReferenceItem() : base("Lookup && Reference") { } }
+    public class FunctionsMathAndTrigonometryItem : BarItem { public FunctionsMathAndTrigonometryItem() : base("Math && Trig") { } }
     public class FunctionsStatisticalItem : BarItem { public FunctionsStatisticalItem() : base("Statistical") { } }
     public class FunctionsEngineeringItem : BarItem { public FunctionsEngineeringItem() : base("Engineering") { } }
     public class FunctionsInformationItem : BarItem { public FunctionsInformationItem() : base("Information") { } }
