@@ -156,7 +156,7 @@ namespace WinSheets {
             SaveSettings();
             var result = DevExpress.XtraEditors.XtraMessageBox.Show("Do you want to save ?", "WinSheets", System.Windows.Forms.MessageBoxButtons.YesNoCancel);
             if (result == System.Windows.Forms.DialogResult.Yes)
-                spreadsheetControl.SaveDocument();
+                e.Cancel = !spreadsheetControl.SaveDocument();
             else if (result == System.Windows.Forms.DialogResult.Cancel)
                 e.Cancel = true;
         }

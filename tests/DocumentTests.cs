@@ -89,11 +89,31 @@ namespace WinSheets.Tests {
 
                 CloseAnswering(form, path, "Yes", answer);
 
-                Assert.False(form.Visible);
+                Assert.Equal(!written, form.Visible);
                 Assert.Equal(written, File.Exists(path));
                 if (written)
                     using (var book = new XLWorkbook(path))
                         Assert.Equal("Plums", book.Worksheet(1).Cell("A1").GetString());
+                else
+                    CloseAnswering(form, null, "No");
+            }
+        }
+
+        [Fact]
+        public void AFailedSaveKeepsTheWindowOpenWithTheEdits() {
+            using (var form = new FormMain(path)) {
+                form.Show();
+                Grid(form)[0, 2].Value = "Pears";
+                File.Delete(path);
+                Directory.CreateDirectory(path);
+
+                CloseAnswering(form, null, "Yes", "OK");
+
+                Assert.True(form.Visible);
+                Directory.Delete(path);
+                CloseAnswering(form, null, "Yes");
+                using (var book = new XLWorkbook(path))
+                    Assert.Equal("Pears", book.Worksheet(1).Cell("A3").GetString());
             }
         }
     }

@@ -3,6 +3,7 @@
 // it runs none of the library's spreadsheet commands.
 using System;
 using System.Globalization;
+using System.IO;
 using System.Windows.Forms;
 using ClosedXML.Excel;
 
@@ -28,15 +29,24 @@ namespace DevExpress.XtraSpreadsheet {
         }
 
         // Writes the workbook back to its file; without one, a Save dialog asks where.
-        public void SaveDocument() {
-            if (path == null) {
+        // False when the dialog is cancelled or the file can't be written, which a message tells.
+        public bool SaveDocument() {
+            string target = path;
+            if (target == null) {
                 using (var dialog = new SaveFileDialog { Filter = "Excel Workbook (*.xlsx)|*.xlsx", DefaultExt = "xlsx" }) {
                     if (dialog.ShowDialog(this) != DialogResult.OK)
-                        return;
-                    path = dialog.FileName;
+                        return false;
+                    target = dialog.FileName;
                 }
             }
-            workbook.SaveAs(path);
+            try {
+                workbook.SaveAs(target);
+            } catch (Exception e) when (e is IOException || e is UnauthorizedAccessException) {
+                MessageBox.Show(this, e.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
+            path = target;
+            return true;
         }
 
         internal IXLCell ActiveCell => CurrentCell == null ? null : Cell(CurrentCell.RowIndex, CurrentCell.ColumnIndex);
