@@ -1,29 +1,11 @@
 namespace WinSheets {
 	public partial class FormMain : global::DevExpress.XtraBars.Ribbon.RibbonForm {
-		/// <summary>
-		/// Each setter in this block carries MethodImplOptions.Synchronized, so it locks on the
-		/// form instance itself. Every assignment to these properties therefore waits on the same
-		/// monitor, and also on any other code that locks the form.
-		/// </summary>
 		internal virtual global::DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandBarSubItem SpreadsheetCommandBarSubItem10 { get; [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set; }
 		internal virtual global::DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandBarButtonItem SpreadsheetCommandBarButtonItem37 { get; [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set; }
 		internal virtual global::DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandBarButtonItem SpreadsheetCommandBarButtonItem38 { get; [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set; }
-		/// <summary>
-		/// This property and RenameTableItem1 have separate types. Replacing one does not update
-		/// the other.
-		/// </summary>
 		internal virtual global::DevExpress.XtraSpreadsheet.UI.RenameTableItemCaption RenameTableItemCaption1 { get; [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set; }
 		internal virtual global::DevExpress.XtraSpreadsheet.UI.RenameTableItem RenameTableItem1 { get; [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set; }
-		/// <summary>
-		/// RepositoryItemTextEdit1 is a repository item that describes editor settings, not a live
-		/// control. Its value stays null until something assigns it.
-		/// </summary>
 		internal virtual global::DevExpress.XtraEditors.Repository.RepositoryItemTextEdit RepositoryItemTextEdit1 { get; [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set; }
-		/// <summary>
-		/// SpreadsheetCommandBarCheckItem8 through SpreadsheetCommandBarCheckItem14 are seven
-		/// separate check items. Each number is its own property with its own synchronized setter,
-		/// so setting one never touches the others.
-		/// </summary>
 		internal virtual global::DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandBarCheckItem SpreadsheetCommandBarCheckItem8 { get; [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set; }
 		internal virtual global::DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandBarCheckItem SpreadsheetCommandBarCheckItem9 { get; [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set; }
 		internal virtual global::DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandBarCheckItem SpreadsheetCommandBarCheckItem10 { get; [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set; }
@@ -33,11 +15,6 @@ namespace WinSheets {
 		internal virtual global::DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandBarCheckItem SpreadsheetCommandBarCheckItem14 { get; [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set; }
 		internal virtual global::DevExpress.XtraSpreadsheet.UI.GalleryTableStylesItem GalleryTableStylesItem1 { get; [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set; }
 		internal virtual global::DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandBarSubItem SpreadsheetCommandBarSubItem11 { get; [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set; }
-		/// <summary>
-		/// From here on, each SpreadsheetCommandBarButtonGalleryDropDownItem property is declared
-		/// next to a CommandBarGalleryDropDown property with the same number. They are still
-		/// independent properties, and assigning one does not assign or replace its neighbour.
-		/// </summary>
 		internal virtual global::DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandBarButtonGalleryDropDownItem SpreadsheetCommandBarButtonGalleryDropDownItem1 { get; [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set; }
 		internal virtual global::DevExpress.XtraBars.Commands.CommandBarGalleryDropDown CommandBarGalleryDropDown1 { get; [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set; }
 		internal virtual global::DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandBarButtonGalleryDropDownItem SpreadsheetCommandBarButtonGalleryDropDownItem2 { get; [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set; }
@@ -67,18 +44,9 @@ namespace WinSheets {
 		internal virtual global::DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandBarButtonItem SpreadsheetCommandBarButtonItem39 { get; [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set; }
 		internal virtual global::DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandBarButtonItem SpreadsheetCommandBarButtonItem40 { get; [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set; }
 		internal virtual global::DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandBarButtonItem SpreadsheetCommandBarButtonItem41 { get; [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set; }
-		/// <summary>
-		/// The chart layout gallery and the chart style gallery are separate properties of distinct
-		/// types. Either one can be set or left null on its own.
-		/// </summary>
 		internal virtual global::DevExpress.XtraSpreadsheet.UI.GalleryChartLayoutItem GalleryChartLayoutItem1 { get; [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set; }
 		internal virtual global::DevExpress.XtraSpreadsheet.UI.GalleryChartStyleItem GalleryChartStyleItem1 { get; [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set; }
 		internal virtual global::DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandBarButtonItem SpreadsheetCommandBarButtonItem42 { get; [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set; }
-		/// <summary>
-		/// SpreadsheetCommandBarCheckItem15 and SpreadsheetCommandBarCheckItem16 use the same type
-		/// as the earlier check items. The shared numbering is only a naming sequence and creates
-		/// no link between these members.
-		/// </summary>
 		internal virtual global::DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandBarCheckItem SpreadsheetCommandBarCheckItem15 { get; [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set; }
 		internal virtual global::DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandBarCheckItem SpreadsheetCommandBarCheckItem16 { get; [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set; }
 		internal virtual global::DevExpress.XtraSpreadsheet.UI.SpreadsheetCommandBarButtonItem SpreadsheetCommandBarButtonItem43 { get; [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] set; }
