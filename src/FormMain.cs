@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using Microsoft.VisualBasic.CompilerServices;
 
 namespace WinSheets {
     public partial class FormMain : DevExpress.XtraBars.Ribbon.RibbonForm {
@@ -107,9 +106,8 @@ namespace WinSheets {
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             set {
-                var withEventsField_BackstageViewButtonItemBRATANIA = _BackstageViewButtonItemBRATANIA;
-                if (withEventsField_BackstageViewButtonItemBRATANIA != null)
-                    withEventsField_BackstageViewButtonItemBRATANIA.ItemClick -= BackstageViewButtonItemBRATANIA_ItemClick;
+                if (_BackstageViewButtonItemBRATANIA != null)
+                    _BackstageViewButtonItemBRATANIA.ItemClick -= BackstageViewButtonItemBRATANIA_ItemClick;
                 _BackstageViewButtonItemBRATANIA = value;
                 if (_BackstageViewButtonItemBRATANIA != null)
                     _BackstageViewButtonItemBRATANIA.ItemClick += BackstageViewButtonItemBRATANIA_ItemClick;
@@ -129,13 +127,13 @@ namespace WinSheets {
 
         internal virtual DevExpress.XtraBars.Commands.CommandBarGalleryDropDown CommandBarGalleryDropDown26 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
 
-        public FormMain() : base() {
+        public FormMain() {
             Closing += new System.ComponentModel.CancelEventHandler(FormMain_Closing);
             Load += new EventHandler(FormMain_Load);
             Init();
         }
 
-        public FormMain(string filepath) : base() {
+        public FormMain(string filepath) {
             Closing += new System.ComponentModel.CancelEventHandler(FormMain_Closing);
             Load += new EventHandler(FormMain_Load);
             Init();
