@@ -1,13 +1,10 @@
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic.CompilerServices;
-using DevExpress.Spreadsheet;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraSpreadsheet;
-using DevExpress.XtraSpreadsheet.Commands;
-using DevExpress.XtraSpreadsheet.Localization;
 using DevExpress.XtraSpreadsheet.UI;
 namespace WinSheets {
     [DesignerGenerated()]

@@ -124,18 +124,3 @@ namespace DevExpress.XtraSpreadsheet {
         }
     }
 }
-
-namespace DevExpress.XtraSpreadsheet.Commands {
-    // Only so that the using of this namespace resolves: the stand-in runs no spreadsheet commands.
-    public abstract class SpreadsheetCommand { }
-}
-
-namespace DevExpress.XtraSpreadsheet.Localization {
-    // Only so that the using of this namespace resolves: the stand-in is not localized.
-    public abstract class XtraSpreadsheetLocalizer { }
-}
-
-namespace DevExpress.Spreadsheet {
-    // Only so that the using of this namespace resolves: the stand-in has no document API of its own.
-    public interface IWorkbook { }
-}
